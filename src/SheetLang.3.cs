@@ -6,13 +6,6 @@ namespace DataTypes {
 
 	public partial class SheetLang : IEnumerable {
 		/// <summary>
-		/// Every member here reads this array without a null check, so it must be assigned before
-		/// any access. The named properties below fix each row's meaning by position. The highest
-		/// position they use is 386, so the array needs at least 387 rows for all of them to work.
-		/// </summary>
-		private Lang[] _rows;
-
-		/// <summary>
 		/// Enumeration is non-generic. A foreach with a Lang loop variable casts each element, and
 		/// LINQ needs Cast&lt;Lang&gt;() first.
 		/// </summary>

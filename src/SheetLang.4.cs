@@ -6,16 +6,6 @@ namespace DataTypes
     public partial class SheetLang : IEnumerable
     {
 		/// <summary>
-		/// Every property in this part of the class reads this array at a fixed position, so the
-		/// row order is the only link between a property name and its text. Inserting, removing or
-		/// reordering a row at or before position 782 shifts the text behind every later property
-		/// without raising an error. Nothing here assigns or checks the array. Reading a property
-		/// while it is null throws NullReferenceException, and an array too short for the index
-		/// used throws IndexOutOfRangeException.
-		/// </summary>
-		private Lang[] _rows;
-
-		/// <summary>
 		/// The properties here cover positions 387 to 782 with no gaps, one position per property
 		/// in declaration order. Each getter reads _rows on every call rather than keeping its own
 		/// copy, so replacing the array changes what all of them return at once. The replacement

@@ -4,12 +4,6 @@ using System.Collections;
 namespace DataTypes {
 	public partial class SheetLang : IEnumerable {
 		/// <summary>
-		/// Backing array for every accessor and for the enumerator below. It has no initializer, so
-		/// until something assigns it, each getter and each MoveNext call throws a
-		/// NullReferenceException.
-		/// </summary>
-		Lang[] _rows;
-		/// <summary>
 		/// Each named getter returns a fixed slot rather than looking up an id. The index is baked
 		/// into the property, so inserting, removing or reordering rows in the source array
 		/// silently moves every later property onto the wrong entry. The ho5 entries shown here end

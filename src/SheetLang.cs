@@ -15,4 +15,24 @@ namespace DataTypes
 		/// </summary>
 		private Lang[] _rows = new Lang[1093];
         }
+
+	public class Lang
+	{
+		public string id;
+		public string value;
+		public string en;
+		public string fr;
+		public string de;
+		public string nl;
+
+		public Lang(string id, string value, string en, string fr, string de, string nl)
+		{
+			this.id = id;
+			this.value = value;
+			this.en = en;
+			this.fr = fr;
+			this.de = de;
+			this.nl = nl;
+		}
+	}
 }
