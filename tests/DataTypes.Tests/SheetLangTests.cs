@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using DataTypes;
 using Xunit;
@@ -47,7 +48,7 @@ public class SheetLangTests {
 	public void WholeTableReadsInRowOrder() {
 		var sheet = Loaded();
 		var byIndex = Enumerable.Range(0, sheet.Length).Select(i => sheet[i]).ToArray();
-		var enumerated = new System.Collections.Generic.List<Lang>();
+		var enumerated = new List<Lang>();
 		foreach (Lang row in sheet) {
 			enumerated.Add(row);
 		}
