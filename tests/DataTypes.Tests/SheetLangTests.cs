@@ -25,6 +25,14 @@ public class SheetLangTests {
 		var sheet = Loaded();
 		var play = sheet["play"];
 		Assert.Equal(new[] { "Играть", "Play", "Jouer", "Spielen", "Spelen" }, new[] { play.value, play.en, play.fr, play.de, play.nl });
+		Assert.Equal("Bijl", sheet["ho10_axe"].nl);
+		Assert.Equal("Venice Beach", sheet["scene_ho11_name"].fr);
+		Assert.Equal("Южная Дакота", sheet["scene_ho12_name"].value);
+		Assert.Contains("Mark", sheet["intro_0"].fr);
+		Assert.Contains("États-Unis", sheet["desc1"].fr + sheet["desc2"].fr);
+		Assert.DoesNotContain("Angleterre", sheet["desc1"].fr + sheet["desc2"].fr);
+		Assert.Equal("Мумия", sheet["ho1_mummy"].value);
+		Assert.Equal(new[] { "Банка", "Boîte de conserve" }, new[] { sheet["ho10_can"].value, sheet["ho10_can"].fr });
 		Assert.Null(sheet["nosuchkey"]);
 		Assert.True(sheet.ContainsKey("ho15_veil"));
 		Assert.False(sheet.ContainsKey("nosuchkey"));
