@@ -1631,7 +1631,7 @@ namespace DataTypes {
 				get {
 					// Once MoveNext has returned false, idx stays on the last index. Current then
 					// keeps returning the last row rather than throwing.
-					return (object)(t._rows[idx]);
+					return t._rows[idx];
 				}
 			}
 		}

@@ -237,7 +237,7 @@ new Scenes("puzzle_5",3,1),
 
 			public object Current {
 				get {
-					return (object)(t._rows[idx]);
+					return t._rows[idx];
 				}
 			}
 		}
