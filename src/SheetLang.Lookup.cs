@@ -14,8 +14,8 @@ namespace DataTypes {
 		}
 
 		/// <summary>
-		/// This is the count of rows actually held. It can differ from 387, because nothing in this
-		/// file checks the array's size against the named accessors.
+		/// This is the count of rows actually held, 1093 as Init fills them. Nothing checks the
+		/// array's size against the named accessors.
 		/// </summary>
 		public int Length {
 			get { return _rows.Length; }
@@ -60,7 +60,7 @@ namespace DataTypes {
 
 		/// <summary>
 		/// The integer overload of Range excludes its maximum, so every row can be picked. For
-		/// example, with 387 rows the index falls in 0..386. With an empty table, Range(0, 0)
+		/// example, with 1093 rows the index falls in 0..1092. With an empty table, Range(0, 0)
 		/// returns 0 and the indexing throws.
 		/// </summary>
 		public Lang Random() {

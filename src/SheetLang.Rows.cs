@@ -4,7 +4,7 @@ namespace DataTypes
 	using System.Collections;
 
 	/// <summary> 
-	/// Hold local
+	/// Holds the localised texts, one Lang row per key.
 	/// </summary>
 	public partial class SheetLang: IEnumerable
 	{
